@@ -38,7 +38,7 @@ public sealed class PetData :  Bright.Config.BeanBase
     /// An id into common.MonsterTypes, unlike Quality, which is cast straight to an enum.
     /// </summary>
     public int Type { get; private set; }
-    public cfg.common.MonsterType Type_Ref { get; private set; }
+    public cfg.common.NameData Type_Ref { get; private set; }
     public cfg.common.Quality Quality { get; private set; }
     public int ResDataId { get; private set; }
     public cfg.common.NpcResourceData ResDataId_Ref { get; private set; }

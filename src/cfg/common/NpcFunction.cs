@@ -40,7 +40,7 @@ public sealed class NpcFunction :  Bright.Config.BeanBase
     /// <summary>
     /// Stays null until Resolve runs, and stays null afterwards if Type has no matching row.
     /// </summary>
-    public cfg.common.NpcFunctionType Type_Ref { get; private set; }
+    public cfg.common.NameData Type_Ref { get; private set; }
     /// <summary>
     /// 功能参数
     /// </summary>

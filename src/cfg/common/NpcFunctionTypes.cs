@@ -1,38 +1,38 @@
 namespace cfg.common
 {
 /// <summary>
-/// Table of NpcFunctionType rows, the target of NpcFunction.Type_Ref.
+/// Table of NameData rows, the target of NpcFunction.Type_Ref.
 /// </summary>
 public class NpcFunctionTypes
 {
-    private readonly System.Collections.Generic.Dictionary<int, NpcFunctionType> _dataMap;
-    private readonly System.Collections.Generic.List<NpcFunctionType> _dataList;
+    private readonly System.Collections.Generic.Dictionary<int, NameData> _dataMap;
+    private readonly System.Collections.Generic.List<NameData> _dataList;
     
     public NpcFunctionTypes(Bright.Serialization.ByteBuf _buf)
     {
-        _dataMap = new System.Collections.Generic.Dictionary<int, NpcFunctionType>();
-        _dataList = new System.Collections.Generic.List<NpcFunctionType>();
+        _dataMap = new System.Collections.Generic.Dictionary<int, NameData>();
+        _dataList = new System.Collections.Generic.List<NameData>();
         
         // Row count comes first; zero rows leaves the table empty.
         for(int n = _buf.ReadSize(); n > 0; --n)
         {
-            NpcFunctionType _v;
-            _v = NpcFunctionType.DeserializeNpcFunctionType(_buf);
+            NameData _v;
+            _v = NameData.DeserializeNameData(_buf);
             _dataList.Add(_v);
             // A repeated Id makes Dictionary.Add throw and stops loading.
             _dataMap.Add(_v.Id, _v);
         }
     }
 
-    public System.Collections.Generic.Dictionary<int, NpcFunctionType> DataMap => _dataMap;
-    public System.Collections.Generic.List<NpcFunctionType> DataList => _dataList;
+    public System.Collections.Generic.Dictionary<int, NameData> DataMap => _dataMap;
+    public System.Collections.Generic.List<NameData> DataList => _dataList;
 
     /// <summary>
     /// Null on a missing id; NpcFunction.Resolve relies on this for unknown types.
     /// </summary>
-    public NpcFunctionType GetOrDefault(int key) => _dataMap.TryGetValue(key, out var v) ? v : null;
-    public NpcFunctionType Get(int key) => _dataMap[key];
-    public NpcFunctionType this[int key] => _dataMap[key];
+    public NameData GetOrDefault(int key) => _dataMap.TryGetValue(key, out var v) ? v : null;
+    public NameData Get(int key) => _dataMap[key];
+    public NameData this[int key] => _dataMap[key];
 
     public void Resolve(System.Collections.Generic.Dictionary<string, object> _tables)
     {

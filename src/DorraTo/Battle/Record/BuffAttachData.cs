@@ -42,6 +42,7 @@ public sealed partial class BuffAttachDataPb : pb::IMessage<BuffAttachDataPb>
     , pb::IBufferMessage
 #endif
 {
+  private static readonly pb::MessageParser<BuffAttachDataPb> _parser = new pb::MessageParser<BuffAttachDataPb>(() => new BuffAttachDataPb());
   private pb::UnknownFieldSet _unknownFields;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -463,6 +464,144 @@ public sealed partial class BuffAttachDataPb : pb::IMessage<BuffAttachDataPb>
     }
     return size;
   }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(BuffAttachDataPb other) {
+    if (other == null) {
+      return;
+    }
+    if (other.BuffId != 0) {
+      BuffId = other.BuffId;
+    }
+    if (other.BuffDataId != 0) {
+      BuffDataId = other.BuffDataId;
+    }
+    if (other.BuffType != 0) {
+      BuffType = other.BuffType;
+    }
+    if (other.CasterId != 0) {
+      CasterId = other.CasterId;
+    }
+    if (other.TargetId != 0) {
+      TargetId = other.TargetId;
+    }
+    if (other.BuffState != 0) {
+      BuffState = other.BuffState;
+    }
+    if (other.EffectType != 0) {
+      EffectType = other.EffectType;
+    }
+    if (other.BuffAttribute != 0) {
+      BuffAttribute = other.BuffAttribute;
+    }
+    if (other.EffectAttribute != 0) {
+      EffectAttribute = other.EffectAttribute;
+    }
+    if (other.EffectValue != 0) {
+      EffectValue = other.EffectValue;
+    }
+    if (other.AbnormalState != 0) {
+      AbnormalState = other.AbnormalState;
+    }
+    if (other.CountMethod != 0) {
+      CountMethod = other.CountMethod;
+    }
+    if (other.Remaining != 0) {
+      Remaining = other.Remaining;
+    }
+    if (other.BuffLevel != 0) {
+      BuffLevel = other.BuffLevel;
+    }
+    if (other.ResultType != 0) {
+      ResultType = other.ResultType;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          BuffId = input.ReadInt32();
+          break;
+        }
+        case 16: {
+          BuffDataId = input.ReadInt32();
+          break;
+        }
+        case 24: {
+          BuffType = input.ReadInt32();
+          break;
+        }
+        case 32: {
+          CasterId = input.ReadInt32();
+          break;
+        }
+        case 40: {
+          TargetId = input.ReadInt32();
+          break;
+        }
+        case 48: {
+          BuffState = input.ReadInt32();
+          break;
+        }
+        case 56: {
+          EffectType = input.ReadInt32();
+          break;
+        }
+        case 64: {
+          BuffAttribute = input.ReadInt32();
+          break;
+        }
+        case 72: {
+          EffectAttribute = input.ReadInt32();
+          break;
+        }
+        case 80: {
+          EffectValue = input.ReadInt32();
+          break;
+        }
+        case 88: {
+          AbnormalState = input.ReadInt32();
+          break;
+        }
+        case 96: {
+          CountMethod = input.ReadInt32();
+          break;
+        }
+        case 104: {
+          Remaining = input.ReadInt32();
+          break;
+        }
+        case 112: {
+          BuffLevel = input.ReadInt32();
+          break;
+        }
+        case 120: {
+          ResultType = input.ReadInt32();
+          break;
+        }
+      }
+    }
+  }
+
 }
 
 #endregion

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using GameEngine.Base;
-using GameEngine.Event;
 using UnityEngine.AddressableAssets;
-using UnityEngine.ResourceManagement.ResourceLocations;
 
 namespace DorraTo.ResExplorer.Resource
 {
