@@ -1,0 +1,23 @@
+using DorraTo.ResExplorer.Resource;
+using UnityEngine.AddressableAssets;
+using Xunit;
+
+public class ResourceExplorerTests
+{
+    // The locators live for the whole test run, so every case stands in this one test.
+    [Fact]
+    public void ServiceCollectsKeysOnReadyAndFiltersThem()
+    {
+        Addressables.AddResourceLocator(new object[] { "Assets/Ui/Main.prefab", "Assets/Audio/Click.wav", "Assets/Ui/Bag.prefab" });
+        Addressables.AddResourceLocator(new object[] { "Assets/Ui/Main.prefab", 42 });
+        var service = new ExplorerResourceService();
+        Assert.Empty(service.GetResourcePath("", ""));
+
+        service.ServiceReady();
+
+        Assert.Equal(new[] { "Assets/Ui/Main.prefab", "Assets/Ui/Bag.prefab", "Assets/Ui/Main.prefab" },
+            service.GetResourcePath("Assets/Ui/", ".prefab"));
+        Assert.Equal(5, service.GetResourcePath("", "").Count);
+        Assert.Equal(new[] { "42" }, service.GetResourcePath("4", "2"));
+    }
+}
