@@ -1,3 +1,4 @@
+using System.Globalization;
 using DorraTo.ResExplorer.Resource;
 using UnityEngine.AddressableAssets;
 using Xunit;
@@ -19,5 +20,20 @@ public class ResourceExplorerTests
             service.GetResourcePath("Assets/Ui/", ".prefab"));
         Assert.Equal(5, service.GetResourcePath("", "").Count);
         Assert.Equal(new[] { "42" }, service.GetResourcePath("4", "2"));
+
+        // Danish collation reads "aa" as one letter; the match must not depend on the culture.
+        Addressables.AddResourceLocator(new object[] { "Assets/Ui/Baa.prefab" });
+        var danish = new ExplorerResourceService();
+        danish.ServiceReady();
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("da-DK");
+        try
+        {
+            Assert.Equal(new[] { "Assets/Ui/Bag.prefab", "Assets/Ui/Baa.prefab" }, danish.GetResourcePath("Assets/Ui/Ba", ".prefab"));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }

@@ -14,9 +14,9 @@ namespace DorraTo.ResExplorer.Resource
 
 		public List<string> GetResourcePath(string prefix, string end)
 		{
-			// The match is culture-sensitive, and an empty prefix and end return every collected
-			// key.
-			return _resPath.FindAll(s => s.StartsWith(prefix) && s.EndsWith(end));
+			// The match is ordinal, so it does not change with the user's culture, and an empty
+			// prefix and end return every collected key.
+			return _resPath.FindAll(s => s.StartsWith(prefix, System.StringComparison.Ordinal) && s.EndsWith(end, System.StringComparison.Ordinal));
 		}
 		
 		private void LoadResPath()
