@@ -73,10 +73,10 @@ public sealed class PetData :  Bright.Config.BeanBase
         this.Character_Ref = (_tables["battle.CharacterDatas"] as battle.CharacterDatas).GetOrDefault(Character);
         {int n0 = AtkSkill.Length;
         // A direct cast, so a wrong table type throws here rather than yielding null.
-        var array0 = (battle.SkillDatas)_tables["battle.SkillDatas"];
+        var table = (battle.SkillDatas)_tables["battle.SkillDatas"];
         // Index i0 of AtkSkill_Ref matches index i0 of AtkSkill. For example, AtkSkill [1001,
         // 9999] with only 1001 loaded gives [row 1001, null].
-        AtkSkill_Ref = new battle.BattleSkillData[n0];for(int i0 = 0; i0 < n0; i0++) { AtkSkill_Ref[i0] = array0.GetOrDefault(AtkSkill[i0]);}}
+        AtkSkill_Ref = new battle.BattleSkillData[n0];for(int i0 = 0; i0 < n0; i0++) { AtkSkill_Ref[i0] = table.GetOrDefault(AtkSkill[i0]);}}
         this.LevelUpTable_Ref = (_tables["attr.LevelUpTables"] as cfg.attr.LevelUpTables).GetOrDefault(LevelUpTable);
         this.GrowupTable_Ref = (_tables["attr.AttrGrowTables"] as cfg.attr.AttrGrowTables).GetOrDefault(GrowupTable);
     }
